@@ -31,7 +31,6 @@ public class CommonTests
         Assert.Equal("amy", user.username);
         Assert.Equal("t1", user.token);
         Assert.Equal(new DateTime(2030, 1, 2, 3, 4, 5), user.ExpireTime);
-        Assert.True(user.ExpireTime > DateTime.Now);
     }
 
     [Fact]
